@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Security.Cryptography;
 
-using AllRangeTuning;
 
 namespace UV5118_4819_Tune
 {
