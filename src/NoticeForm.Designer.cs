@@ -91,14 +91,14 @@ namespace UV5118_4819_Tune
             this.pParentWin.ReadDigDataToUI(false);
             this.pParentWin.Show();
             this.pParentWin.TopMost = true;
-            Dispose();
+            Close();
         }
 
         private void ButtonCancel_Click(object sender, EventArgs e)
         {
             this.pParentWin.Show();
             this.pParentWin.TopMost = true;
-            Dispose();
+            Close();
         }
 
 

@@ -42,8 +42,10 @@ namespace UV5118_4819_Tune.Tests
             mic.Value = 77;
             ui.Answer(d => FormDriver.Click(d, "ButtonCancel"), () => ui.Call("ButtonNew_Click"));
             Assert.Equal(77m, mic.Value);
+            Assert.True(ui.Form.Enabled);
             ui.Answer(d => FormDriver.Click(d, "ButtonEnsure"), () => ui.Call("ButtonNew_Click"));
             Assert.Equal(0m, mic.Value);
+            Assert.True(ui.Form.Enabled);
         }
 
         [Fact]
@@ -81,15 +83,15 @@ namespace UV5118_4819_Tune.Tests
             Application.DoEvents();
             ListView grid = Grid(2);
             grid.Items[2].SubItems[6].Text = "17";
-            Point click = new Point(60 + 4 * 50 + 10, 24 + 2 * 23 + 5);
+            Point click = new Point(60 + 4 * 50 + 48, 24 + 2 * 23 + 21);
             ui.Call("List_3_18_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, click.X, click.Y, 0));
 
             NumericUpDown editor = ui.Get<NumericUpDown>("nNoiseW_3");
             Assert.True(editor.Visible);
             Assert.Equal(17m, editor.Value);
-            Assert.Same(grid.Items[2], grid.GetItemAt(click.X, click.Y));
-            Assert.True(editor.Bounds.Contains(click.X, click.Y - 1));
-            Assert.Equal(60 + 4 * 50, editor.Left);
+            Rectangle cell = grid.Items[2].SubItems[6].Bounds;
+            Assert.True(cell.Contains(click));
+            Assert.Equal(new Point(cell.X, cell.Y + 1), editor.Location);
             editor.Value = 99;
             Assert.Equal("99", grid.Items[2].SubItems[6].Text);
 
