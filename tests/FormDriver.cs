@@ -29,6 +29,16 @@ namespace UV5118_4819_Tune.Tests
             return (T)typeof(MainForm).GetField(name, Any).GetValue(Form);
         }
 
+        /// <summary>Whether the form's serial port is open now.</summary>
+        public bool PortOpen
+        {
+            get
+            {
+                object port = Get<object>("Port");
+                return (bool)port.GetType().GetProperty("IsOpen").GetValue(port, null);
+            }
+        }
+
         public void Call(string handler, EventArgs e = null)
         {
             typeof(MainForm).GetMethod(handler, Any).Invoke(Form, new object[] { Form, e ?? EventArgs.Empty });
@@ -61,6 +71,18 @@ namespace UV5118_4819_Tune.Tests
             timer.Start();
             try { act(); }
             finally { timer.Dispose(); }
+        }
+
+        /// <summary>Lets the window work, as its message loop does, until done holds or 10 s pass.</summary>
+        public void Until(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(done());
         }
 
         public static void Click(Form dialog, string button)

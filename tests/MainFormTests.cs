@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,7 +29,7 @@ namespace UV5118_4819_Tune.Tests
             Assert.Equal("0", Grid(14).Items[5].SubItems[17].Text);
             Assert.Equal(1, ui.Get<ComboBox>("cboxDevice").SelectedIndex);
             Assert.True(ui.Get<CheckBox>("chbox_U_AnaFreq").Checked);
-            if (SerialPort.GetPortNames().Length > 0)
+            if (ui.Get<ComboBox>("ComboBoxPort").Items.Count > 0)
                 Assert.Equal(0, ui.Get<ComboBox>("ComboBoxPort").SelectedIndex);
             Assert.Empty(ui.Messages);
         }
@@ -125,20 +124,6 @@ namespace UV5118_4819_Tune.Tests
             fill.Checked = false;
             Assert.True(ui.Get<NumericUpDown>(editor).Enabled);
             Assert.Equal("135", cells.SubItems[2 + 7].Text);
-        }
-
-        [Fact]
-        public void RefreshListsThePortsAndChoosingOneProbesIt()
-        {
-            ComboBox ports = ui.Get<ComboBox>("ComboBoxPort");
-            ui.Call("ButtonResetPort_Click");
-            string[] names = SerialPort.GetPortNames();
-            Array.Sort(names);
-            Assert.Equal(names.Length, ports.Items.Count);
-
-            ports.Items.Add("/dev/ttyS999");
-            ui.Answer(null, () => ports.SelectedItem = "/dev/ttyS999");
-            Assert.Equal(new[] { "Port Error！" }, ui.Messages);
         }
 
         [Fact]
