@@ -779,6 +779,610 @@ namespace UV5118_4819_Tune
 			}
 		}
 
+		void track_V_Mod2_Scroll(object sender, EventArgs e)
+		{
+			FlagDoubleSet = true;
+			this.num_V_Mod2.Value = (decimal)this.track_V_Mod2.Value;
+			if(this.NumCal == 2)
+			{
+				if(FlagCal == true)
+				{
+					try{
+						if(Port.IsOpen == false)
+						{
+							Port.BaudRate = 115200;
+							Port.Open();
+						}
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+						FlagWR = 28;
+						FlagPortError = true;
+						CountPortRecv = 0;
+						Port.ReceivedBytesThreshold = 9;
+						CalValue = (int)this.track_V_Mod2.Value;
+						this.SetDigTX[8] = 0;
+						Port.Write(SetDigTX, 0, SetDigTX.Length);
+						Thread.Sleep(200);
+						if(FlagPortError == true)
+						{
+							MessageBox.Show("Error!");
+							LabWorkState.Text = "Error";
+							LabWorkState.ForeColor = Color.Red;
+							Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+							Port.Close();
+						}
+					}
+					catch(Exception ex){
+						Port.Close();
+						MessageBox.Show("Port Error！", "Error");
+					}
+				}
+			}
+		}
+
+		void num_V_Mod2_ValueChanged(object sender, EventArgs e)
+		{
+			this.track_V_Mod2.Value = (int)this.num_V_Mod2.Value;
+			if(FlagDoubleSet == true)FlagDoubleSet = false;
+			else
+			{
+				if(this.NumCal == 2)
+				{
+					if(FlagCal == true)
+					{
+						try{
+							if(Port.IsOpen == false)
+							{
+								Port.BaudRate = 115200;
+								Port.Open();
+							}
+							Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+							Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+							FlagWR = 28;
+							FlagPortError = true;
+							CountPortRecv = 0;
+							Port.ReceivedBytesThreshold = 9;
+							CalValue = (int)this.num_V_Mod2.Value;
+							this.SetDigTX[8] = 0;
+							Port.Write(SetDigTX, 0, SetDigTX.Length);
+							Thread.Sleep(200);
+							if(FlagPortError == true)
+							{
+								MessageBox.Show("Error!");
+								LabWorkState.Text = "Error";
+								LabWorkState.ForeColor = Color.Red;
+								Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+								Port.Close();
+							}
+						}
+						catch(Exception ex){
+							Port.Close();
+							MessageBox.Show("Port Error！", "Error");
+						}
+					}
+				}
+			}
+		}
+
+		void track_V_Mod3_Scroll(object sender, EventArgs e)
+		{
+			FlagDoubleSet = true;
+			this.num_V_Mod3.Value = (decimal)this.track_V_Mod3.Value;
+			if(this.NumCal == 3)
+			{
+				if(FlagCal == true)
+				{
+					try{
+						if(Port.IsOpen == false)
+						{
+							Port.BaudRate = 115200;
+							Port.Open();
+						}
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+						FlagWR = 28;
+						FlagPortError = true;
+						CountPortRecv = 0;
+						Port.ReceivedBytesThreshold = 9;
+						CalValue = (int)this.track_V_Mod3.Value;
+						this.SetDigTX[8] = 0;
+						Port.Write(SetDigTX, 0, SetDigTX.Length);
+						Thread.Sleep(200);
+						if(FlagPortError == true)
+						{
+							MessageBox.Show("Error!");
+							LabWorkState.Text = "Error";
+							LabWorkState.ForeColor = Color.Red;
+							Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+							Port.Close();
+						}
+					}
+					catch(Exception ex){
+						Port.Close();
+						MessageBox.Show("Port Error！", "Error");
+					}
+				}
+			}
+		}
+
+		void num_V_Mod3_ValueChanged(object sender, EventArgs e)
+		{
+			this.track_V_Mod3.Value = (int)this.num_V_Mod3.Value;
+			if(FlagDoubleSet == true)FlagDoubleSet = false;
+			else
+			{
+				if(this.NumCal == 3)
+				{
+					if(FlagCal == true)
+					{
+						try{
+							if(Port.IsOpen == false)
+							{
+								Port.BaudRate = 115200;
+								Port.Open();
+							}
+							Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+							Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+							FlagWR = 28;
+							FlagPortError = true;
+							CountPortRecv = 0;
+							Port.ReceivedBytesThreshold = 9;
+							CalValue = (int)this.num_V_Mod3.Value;
+							this.SetDigTX[8] = 0;
+							Port.Write(SetDigTX, 0, SetDigTX.Length);
+							Thread.Sleep(200);
+							if(FlagPortError == true)
+							{
+								MessageBox.Show("Error!");
+								LabWorkState.Text = "Error";
+								LabWorkState.ForeColor = Color.Red;
+								Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+								Port.Close();
+							}
+						}
+						catch(Exception ex){
+							Port.Close();
+							MessageBox.Show("Port Error！", "Error");
+						}
+					}
+				}
+			}
+		}
+
+		void btnRead_V_Mod_Click(object sender, EventArgs e)
+		{
+			if(this.chbox_V_Mod1.CheckState == CheckState.Unchecked && this.chbox_V_Mod2.CheckState == CheckState.Unchecked && this.chbox_V_Mod3.CheckState == CheckState.Unchecked)
+			{
+				MessageBox.Show("Please Select A Point");
+			}else{
+				if(this.chbox_V_Mod1.CheckState == CheckState.Checked)NumCal = 1; else
+				if(this.chbox_V_Mod2.CheckState == CheckState.Checked)NumCal = 2; else
+				if(this.chbox_V_Mod3.CheckState == CheckState.Checked)NumCal = 3;
+				try{
+					if(Port.IsOpen == false)
+					{
+						Port.BaudRate = 115200;
+						Port.Open();
+					}
+					LabWorkState.Text = "Read VHF Deviation";
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+					FlagWR = 25;
+					FlagPortError = true;
+					CountPortRecv = 0;
+					this.ReadMod[9] = 2;
+					switch(NumCal){
+					case 1:
+						this.ReadMod[10] = 1;
+						break;
+					case 2:
+						this.ReadMod[10] = 2;
+						break;
+					case 3:
+						this.ReadMod[10] = 3;
+						break;
+					}
+					Port.ReceivedBytesThreshold = 13;
+					Port.Write(ReadMod, 0, ReadMod.Length);
+					Thread.Sleep(200);
+					if(FlagPortError == true)
+					{
+						MessageBox.Show("Error!");
+						LabWorkState.Text = "Error";
+						LabWorkState.ForeColor = Color.Red;
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.Close();
+					}
+				}
+				catch(Exception ex){
+					Port.Close();
+					MessageBox.Show("Port Error！", "Error");
+				}
+			}
+		}
+
+		void btnCal_V_Mod_Click(object sender, EventArgs e)
+		{
+			if(FlagCal == true)return;
+			if(this.chbox_V_Mod1.CheckState == CheckState.Unchecked && this.chbox_V_Mod2.CheckState == CheckState.Unchecked && this.chbox_V_Mod3.CheckState == CheckState.Unchecked)
+			{
+				MessageBox.Show("Please Select A Point");
+			}else{
+				if(this.chbox_V_Mod1.CheckState == CheckState.Checked)NumCal = 1; else
+				if(this.chbox_V_Mod2.CheckState == CheckState.Checked)NumCal = 2; else
+				if(this.chbox_V_Mod3.CheckState == CheckState.Checked)NumCal = 3;
+				try{
+					if(Port.IsOpen == false)
+					{
+						Port.BaudRate = 115200;
+						Port.Open();
+					}
+					LabWorkState.Text = "Reading……";
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+					FlagWR = 26;
+					FlagPortError = true;
+					CountPortRecv = 0;
+					Port.ReceivedBytesThreshold = 9;
+					Port.Write(CmdOpenCal, 0, CmdOpenCal.Length);
+					Thread.Sleep(200);
+					if(FlagPortError == true)
+					{
+						MessageBox.Show("Error!");
+						LabWorkState.Text = "Error";
+						LabWorkState.ForeColor = Color.Red;
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.Close();
+					}
+				}
+				catch(Exception ex){
+					Port.Close();
+					MessageBox.Show("Port Error！", "Error");
+				}
+			}
+		}
+
+		void btnStop_V_Mod_Click(object sender, EventArgs e)
+		{
+			if(FlagCal == false)return;
+			if(this.chbox_V_Mod1.CheckState == CheckState.Unchecked && this.chbox_V_Mod2.CheckState == CheckState.Unchecked && this.chbox_V_Mod3.CheckState == CheckState.Unchecked)
+			{
+				MessageBox.Show("Please Select A Point");
+			}else{
+				if(this.chbox_V_Mod1.CheckState == CheckState.Checked)NumCal = 1; else
+				if(this.chbox_V_Mod2.CheckState == CheckState.Checked)NumCal = 2; else
+				if(this.chbox_V_Mod3.CheckState == CheckState.Checked)NumCal = 3;
+				try{
+					if(Port.IsOpen == false)
+					{
+						Port.BaudRate = 115200;
+						Port.Open();
+					}
+					LabWorkState.Text = "Stop Calibration";
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+					FlagWR = 27;
+					FlagPortError = true;
+					CountPortRecv = 0;
+					Port.ReceivedBytesThreshold = 9;
+					this.SetDigTX[8] = 0;
+					Port.Write(SetDigTX, 0, SetDigTX.Length);
+					Thread.Sleep(200);
+					if(FlagPortError == true)
+					{
+						MessageBox.Show("Error!");
+						LabWorkState.Text = "Error";
+						LabWorkState.ForeColor = Color.Red;
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.Close();
+					}
+				}
+				catch(Exception ex){
+					Port.Close();
+					MessageBox.Show("Port Error！", "Error");
+				}
+			}
+		}
+
+		void chbox_U_Slot_CheckedChanged(object sender, EventArgs e)
+		{
+			if(this.chbox_U_Slot.CheckState == CheckState.Checked)FlagSlotUV = 0;
+			else FlagSlotUV = 1;
+		}
+
+		void btnRead_Slot_Click(object sender, EventArgs e)
+		{
+			try{
+				if(Port.IsOpen == false)
+				{
+					Port.BaudRate = 115200;
+					Port.Open();
+				}
+				LabWorkState.Text = "Reading Time Slot";
+				Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+				Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+				FlagWR = 29;
+				FlagPortError = true;
+				CountPortRecv = 0;
+				if(FlagSlotUV == 0)this.ReadSlot[9] = 1;
+				else this.ReadSlot[9] = 2;
+				Port.ReceivedBytesThreshold = 16;
+				Port.Write(ReadSlot, 0, ReadSlot.Length);
+				Thread.Sleep(200);
+				if(FlagPortError == true)
+				{
+					MessageBox.Show("Error!");
+					LabWorkState.Text = "Error";
+					LabWorkState.ForeColor = Color.Red;
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.Close();
+				}
+			}
+			catch(Exception ex){
+				Port.Close();
+				MessageBox.Show("Port Error！", "Error");
+			}
+		}
+
+		void btnCal_Slot_Click(object sender, EventArgs e)
+		{
+			if(FlagCal == true)return;
+			try{
+				if(Port.IsOpen == false)
+				{
+					Port.BaudRate = 115200;
+					Port.Open();
+				}
+				LabWorkState.Text = "Reading……";
+				Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+				Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+				FlagWR = 30;
+				FlagPortError = true;
+				CountPortRecv = 0;
+				if(FlagSlotUV == 0)this.ReadSlot[9] = 1;
+				else this.ReadSlot[9] = 2;
+				Port.ReceivedBytesThreshold = 9;
+				Port.Write(CmdOpenCal, 0, CmdOpenCal.Length);
+				Thread.Sleep(200);
+				if(FlagPortError == true)
+				{
+					MessageBox.Show("Error!");
+					LabWorkState.Text = "Error";
+					LabWorkState.ForeColor = Color.Red;
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.Close();
+				}
+			}
+			catch(Exception ex){
+				Port.Close();
+				MessageBox.Show("Port Error！", "Error");
+			}
+		}
+
+		void btnStop_Slot_Click(object sender, EventArgs e)
+		{
+			if(FlagCal == false)return;
+			try{
+				if(Port.IsOpen == false)
+				{
+					Port.BaudRate = 115200;
+					Port.Open();
+				}
+				LabWorkState.Text = "Stop Calibration";
+				Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+				Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+				FlagWR = 31;
+				FlagPortError = true;
+				CountPortRecv = 0;
+				Port.ReceivedBytesThreshold = 9;
+				this.SetDigTX[8] = 0;
+				Port.Write(SetDigTX, 0, SetDigTX.Length);
+				Thread.Sleep(200);
+				if(FlagPortError == true)
+				{
+					MessageBox.Show("Error!");
+					LabWorkState.Text = "Error";
+					LabWorkState.ForeColor = Color.Red;
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.Close();
+				}
+			}
+			catch(Exception ex){
+				Port.Close();
+				MessageBox.Show("Port Error！", "Error");
+			}
+		}
+
+		void track_Slot_On_Scroll(object sender, EventArgs e)
+		{
+			FlagDoubleSet = true;
+			this.num_Slot_On.Value = (decimal)this.track_Slot_On.Value;
+			if(FlagCal == true)
+			{
+				try{
+					if(Port.IsOpen == false)
+					{
+						Port.BaudRate = 115200;
+						Port.Open();
+					}
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+					FlagWR = 32;
+					FlagPortError = true;
+					CountPortRecv = 0;
+					Port.ReceivedBytesThreshold = 9;
+					CalValue = (int)this.track_Slot_On.Value;
+					this.SetCalSlot[8] = 1;
+					if(FlagSlotUV == 0)this.SetCalSlot[9] = 1;
+					else this.SetCalSlot[9] = 2;
+					this.SetCalSlot[10] = 1;
+					if(CalValue < 0)this.SetCalSlot[11] = 0;
+					else this.SetCalSlot[11] = 1;
+					this.SetCalSlot[12] = (byte)(Math.Abs(CalValue) >> 8);
+					this.SetCalSlot[13] = (byte)Math.Abs(CalValue);
+					this.SetDigTX[8] = 0;
+					Port.Write(SetDigTX, 0, SetDigTX.Length);
+					Thread.Sleep(200);
+					if(FlagPortError == true)
+					{
+						MessageBox.Show("Error!");
+						LabWorkState.Text = "Error";
+						LabWorkState.ForeColor = Color.Red;
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.Close();
+					}
+				}
+				catch(Exception ex){
+					Port.Close();
+					MessageBox.Show("Port Error！", "Error");
+				}
+			}
+		}
+
+		void num_Slot_On_ValueChanged(object sender, EventArgs e)
+		{
+			this.track_Slot_On.Value = (int)this.num_Slot_On.Value;
+			if(FlagDoubleSet == true)FlagDoubleSet = false;
+			else
+			{
+				if(FlagCal == true)
+				{
+					try{
+						if(Port.IsOpen == false)
+						{
+							Port.BaudRate = 115200;
+							Port.Open();
+						}
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+						FlagWR = 32;
+						FlagPortError = true;
+						CountPortRecv = 0;
+						Port.ReceivedBytesThreshold = 9;
+						CalValue = (int)this.num_Slot_On.Value;
+						this.SetCalSlot[8] = 1;
+						if(FlagSlotUV == 0)this.SetCalSlot[9] = 1;
+						else this.SetCalSlot[9] = 2;
+						this.SetCalSlot[10] = 1;
+						if(CalValue < 0)this.SetCalSlot[11] = 0;
+						else this.SetCalSlot[11] = 1;
+						this.SetCalSlot[12] = (byte)(Math.Abs(CalValue) >> 8);
+						this.SetCalSlot[13] = (byte)Math.Abs(CalValue);
+						this.SetDigTX[8] = 0;
+						Port.Write(SetDigTX, 0, SetDigTX.Length);
+						Thread.Sleep(200);
+						if(FlagPortError == true)
+						{
+							MessageBox.Show("Error!");
+							LabWorkState.Text = "Error";
+							LabWorkState.ForeColor = Color.Red;
+							Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+							Port.Close();
+						}
+					}
+					catch(Exception ex){
+						Port.Close();
+						MessageBox.Show("Port Error！", "Error");
+					}
+				}
+			}
+		}
+
+		void track_Slot_Off_Scroll(object sender, EventArgs e)
+		{
+			FlagDoubleSet = true;
+			this.num_Slot_Off.Value = (decimal)this.track_Slot_Off.Value;
+			if(FlagCal == true)
+			{
+				try{
+					if(Port.IsOpen == false)
+					{
+						Port.BaudRate = 115200;
+						Port.Open();
+					}
+					Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+					Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+					FlagWR = 32;
+					FlagPortError = true;
+					CountPortRecv = 0;
+					Port.ReceivedBytesThreshold = 9;
+					CalValue = (int)this.track_Slot_Off.Value;
+					this.SetCalSlot[8] = 1;
+					if(FlagSlotUV == 0)this.SetCalSlot[9] = 1;
+					else this.SetCalSlot[9] = 2;
+					this.SetCalSlot[10] = 2;
+					if(CalValue < 0)this.SetCalSlot[11] = 0;
+					else this.SetCalSlot[11] = 1;
+					this.SetCalSlot[12] = (byte)(Math.Abs(CalValue) >> 8);
+					this.SetCalSlot[13] = (byte)Math.Abs(CalValue);
+					this.SetDigTX[8] = 0;
+					Port.Write(SetDigTX, 0, SetDigTX.Length);
+					Thread.Sleep(200);
+					if(FlagPortError == true)
+					{
+						MessageBox.Show("Error!");
+						LabWorkState.Text = "Error";
+						LabWorkState.ForeColor = Color.Red;
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.Close();
+					}
+				}
+				catch(Exception ex){
+					Port.Close();
+					MessageBox.Show("Port Error！", "Error");
+				}
+			}
+		}
+
+		void num_Slot_Off_ValueChanged(object sender, EventArgs e)
+		{
+			this.track_Slot_Off.Value = (int)this.num_Slot_Off.Value;
+			if(FlagDoubleSet == true)FlagDoubleSet = false;
+			else
+			{
+				if(FlagCal == true)
+				{
+					try{
+						if(Port.IsOpen == false)
+						{
+							Port.BaudRate = 115200;
+							Port.Open();
+						}
+						Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+						Port.DataReceived += new SerialDataReceivedEventHandler(Port_DataReceived);
+						FlagWR = 32;
+						FlagPortError = true;
+						CountPortRecv = 0;
+						Port.ReceivedBytesThreshold = 9;
+						CalValue = (int)this.num_Slot_Off.Value;
+						this.SetCalSlot[8] = 1;
+						if(FlagSlotUV == 0)this.SetCalSlot[9] = 1;
+						else this.SetCalSlot[9] = 2;
+						this.SetCalSlot[10] = 2;
+						if(CalValue < 0)this.SetCalSlot[11] = 0;
+						else this.SetCalSlot[11] = 1;
+						this.SetCalSlot[12] = (byte)(Math.Abs(CalValue) >> 8);
+						this.SetCalSlot[13] = (byte)Math.Abs(CalValue);
+						this.SetDigTX[8] = 0;
+						Port.Write(SetDigTX, 0, SetDigTX.Length);
+						Thread.Sleep(200);
+						if(FlagPortError == true)
+						{
+							MessageBox.Show("Error!");
+							LabWorkState.Text = "Error";
+							LabWorkState.ForeColor = Color.Red;
+							Port.DataReceived -= new SerialDataReceivedEventHandler(Port_DataReceived);
+							Port.Close();
+						}
+					}
+					catch(Exception ex){
+						Port.Close();
+						MessageBox.Show("Port Error！", "Error");
+					}
+				}
+			}
+		}
+
 		public MainForm()
 		{
 			InitializeComponent();
@@ -1482,6 +2086,8 @@ namespace UV5118_4819_Tune
 			this.track_Slot_Off = new System.Windows.Forms.TrackBar();
 			this.num_Slot_Off = new System.Windows.Forms.NumericUpDown();
 			this.btnCal_Slot = new System.Windows.Forms.Button();
+			this.btnRead_Slot = new System.Windows.Forms.Button();
+			this.btnStop_Slot = new System.Windows.Forms.Button();
 			this.imageListRow = new System.Windows.Forms.ImageList(this.components);
 			this.Port = new System.IO.Ports.SerialPort(this.components);
 			this.TunePanel.SuspendLayout();
@@ -5472,6 +6078,8 @@ namespace UV5118_4819_Tune
 			this.Panel_Slot.Controls.Add(this.track_Slot_Off);
 			this.Panel_Slot.Controls.Add(this.num_Slot_Off);
 			this.Panel_Slot.Controls.Add(this.btnCal_Slot);
+			this.Panel_Slot.Controls.Add(this.btnRead_Slot);
+			this.Panel_Slot.Controls.Add(this.btnStop_Slot);
 			this.Panel_Slot.Location = new System.Drawing.Point(165, 6);
 			this.Panel_Slot.Name = "Panel_Slot";
 			this.Panel_Slot.Size = new System.Drawing.Size(780, 420);
@@ -6587,6 +7195,7 @@ namespace UV5118_4819_Tune
 			this.track_V_Mod2.Size = new System.Drawing.Size(520, 30);
 			this.track_V_Mod2.TabIndex = 343;
 			this.track_V_Mod2.TickStyle = System.Windows.Forms.TickStyle.None;
+			this.track_V_Mod2.Scroll += new System.EventHandler(this.track_V_Mod2_Scroll);
 			// 
 			// num_V_Mod2
 			// 
@@ -6599,6 +7208,7 @@ namespace UV5118_4819_Tune
 			this.num_V_Mod2.Name = "num_V_Mod2";
 			this.num_V_Mod2.Size = new System.Drawing.Size(80, 21);
 			this.num_V_Mod2.TabIndex = 344;
+			this.num_V_Mod2.ValueChanged += new System.EventHandler(this.num_V_Mod2_ValueChanged);
 			// 
 			// chbox_V_Mod3
 			// 
@@ -6620,6 +7230,7 @@ namespace UV5118_4819_Tune
 			this.track_V_Mod3.Size = new System.Drawing.Size(520, 30);
 			this.track_V_Mod3.TabIndex = 346;
 			this.track_V_Mod3.TickStyle = System.Windows.Forms.TickStyle.None;
+			this.track_V_Mod3.Scroll += new System.EventHandler(this.track_V_Mod3_Scroll);
 			// 
 			// num_V_Mod3
 			// 
@@ -6632,6 +7243,7 @@ namespace UV5118_4819_Tune
 			this.num_V_Mod3.Name = "num_V_Mod3";
 			this.num_V_Mod3.Size = new System.Drawing.Size(80, 21);
 			this.num_V_Mod3.TabIndex = 347;
+			this.num_V_Mod3.ValueChanged += new System.EventHandler(this.num_V_Mod3_ValueChanged);
 			// 
 			// btnRead_V_Mod
 			// 
@@ -6641,6 +7253,7 @@ namespace UV5118_4819_Tune
 			this.btnRead_V_Mod.TabIndex = 348;
 			this.btnRead_V_Mod.Text = "Read";
 			this.btnRead_V_Mod.UseVisualStyleBackColor = true;
+			this.btnRead_V_Mod.Click += new System.EventHandler(this.btnRead_V_Mod_Click);
 			// 
 			// btnCal_V_Mod
 			// 
@@ -6650,6 +7263,7 @@ namespace UV5118_4819_Tune
 			this.btnCal_V_Mod.TabIndex = 349;
 			this.btnCal_V_Mod.Text = "Calibrate";
 			this.btnCal_V_Mod.UseVisualStyleBackColor = true;
+			this.btnCal_V_Mod.Click += new System.EventHandler(this.btnCal_V_Mod_Click);
 			// 
 			// btnStop_V_Mod
 			// 
@@ -6659,6 +7273,7 @@ namespace UV5118_4819_Tune
 			this.btnStop_V_Mod.TabIndex = 350;
 			this.btnStop_V_Mod.Text = "Stop";
 			this.btnStop_V_Mod.UseVisualStyleBackColor = true;
+			this.btnStop_V_Mod.Click += new System.EventHandler(this.btnStop_V_Mod_Click);
 			// 
 			// chbox_U_Slot
 			// 
@@ -6669,6 +7284,7 @@ namespace UV5118_4819_Tune
 			this.chbox_U_Slot.TabIndex = 351;
 			this.chbox_U_Slot.Text = "U side";
 			this.chbox_U_Slot.UseVisualStyleBackColor = true;
+			this.chbox_U_Slot.CheckedChanged += new System.EventHandler(this.chbox_U_Slot_CheckedChanged);
 			// 
 			// label48
 			// 
@@ -6688,6 +7304,7 @@ namespace UV5118_4819_Tune
 			this.track_Slot_On.Size = new System.Drawing.Size(520, 30);
 			this.track_Slot_On.TabIndex = 352;
 			this.track_Slot_On.TickStyle = System.Windows.Forms.TickStyle.None;
+			this.track_Slot_On.Scroll += new System.EventHandler(this.track_Slot_On_Scroll);
 			// 
 			// num_Slot_On
 			// 
@@ -6705,6 +7322,7 @@ namespace UV5118_4819_Tune
 			this.num_Slot_On.Name = "num_Slot_On";
 			this.num_Slot_On.Size = new System.Drawing.Size(80, 21);
 			this.num_Slot_On.TabIndex = 353;
+			this.num_Slot_On.ValueChanged += new System.EventHandler(this.num_Slot_On_ValueChanged);
 			// 
 			// label49
 			// 
@@ -6724,6 +7342,7 @@ namespace UV5118_4819_Tune
 			this.track_Slot_Off.Size = new System.Drawing.Size(520, 30);
 			this.track_Slot_Off.TabIndex = 354;
 			this.track_Slot_Off.TickStyle = System.Windows.Forms.TickStyle.None;
+			this.track_Slot_Off.Scroll += new System.EventHandler(this.track_Slot_Off_Scroll);
 			// 
 			// num_Slot_Off
 			// 
@@ -6741,6 +7360,7 @@ namespace UV5118_4819_Tune
 			this.num_Slot_Off.Name = "num_Slot_Off";
 			this.num_Slot_Off.Size = new System.Drawing.Size(80, 21);
 			this.num_Slot_Off.TabIndex = 355;
+			this.num_Slot_Off.ValueChanged += new System.EventHandler(this.num_Slot_Off_ValueChanged);
 			// 
 			// btnCal_Slot
 			// 
@@ -6750,6 +7370,27 @@ namespace UV5118_4819_Tune
 			this.btnCal_Slot.TabIndex = 356;
 			this.btnCal_Slot.Text = "Calibrate";
 			this.btnCal_Slot.UseVisualStyleBackColor = true;
+			this.btnCal_Slot.Click += new System.EventHandler(this.btnCal_Slot_Click);
+			// 
+			// btnRead_Slot
+			// 
+			this.btnRead_Slot.Location = new System.Drawing.Point(10, 140);
+			this.btnRead_Slot.Name = "btnRead_Slot";
+			this.btnRead_Slot.Size = new System.Drawing.Size(75, 25);
+			this.btnRead_Slot.TabIndex = 357;
+			this.btnRead_Slot.Text = "Read";
+			this.btnRead_Slot.UseVisualStyleBackColor = true;
+			this.btnRead_Slot.Click += new System.EventHandler(this.btnRead_Slot_Click);
+			// 
+			// btnStop_Slot
+			// 
+			this.btnStop_Slot.Location = new System.Drawing.Point(180, 140);
+			this.btnStop_Slot.Name = "btnStop_Slot";
+			this.btnStop_Slot.Size = new System.Drawing.Size(75, 25);
+			this.btnStop_Slot.TabIndex = 358;
+			this.btnStop_Slot.Text = "Stop";
+			this.btnStop_Slot.UseVisualStyleBackColor = true;
+			this.btnStop_Slot.Click += new System.EventHandler(this.btnStop_Slot_Click);
 			// 
 			// imageListRow
 			// 
@@ -7165,6 +7806,8 @@ namespace UV5118_4819_Tune
 		private System.Windows.Forms.TrackBar track_Slot_Off;
 		private System.Windows.Forms.NumericUpDown num_Slot_Off;
 		private System.Windows.Forms.Button btnCal_Slot;
+		private System.Windows.Forms.Button btnRead_Slot;
+		private System.Windows.Forms.Button btnStop_Slot;
 		private System.Windows.Forms.ImageList imageListRow;
 		private System.IO.Ports.SerialPort Port;
 	}

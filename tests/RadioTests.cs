@@ -115,6 +115,85 @@ namespace UV5118_4819_Tune.Tests
         }
     }
 
+    public class CalibrationTests : IDisposable
+    {
+        readonly TestRadio radio = new TestRadio("/dev/ttyUSB77");
+        readonly FormDriver ui = new FormDriver();
+
+        public CalibrationTests()
+        {
+            ui.Get<ComboBox>("ComboBoxPort").SelectedItem = "/dev/ttyUSB77";
+            ui.Get<TabControl>("TunePanel").SelectedIndex = 16;
+        }
+
+        public void Dispose()
+        {
+            ui.Dispose();
+            radio.Dispose();
+        }
+
+        /// <summary>Runs a handler, or sets a box as a user's edit does, until its chain has closed the port.</summary>
+        void Run(Action act, Func<bool> done = null)
+        {
+            ui.Answer(null, () => { act(); ui.Until(() => !ui.PortOpen && (done == null || done())); });
+        }
+
+        [Theory]
+        [InlineData("chbox_U_AnaFreq", "num_U_AnaFreq", "U_Freq", 1, "Read Suucess!")]
+        [InlineData("chbox_U_DigFreq", "num_U_DigFreq", "U_Freq", 0, "Read Suucess!")]
+        [InlineData("chbox_U_PWRM_2", "num_U_PWRM_2", "U_PWR", 1, "Read Success!")]
+        [InlineData("chbox_U_Mod3", "num_U_Mod3", "U_Mod", 0, "Read Success!")]
+        [InlineData("chbox_V_AnaFreq", "num_V_AnaFreq", "V_Freq", 1, "Read Success!")]
+        [InlineData("chbox_V_PWRL_1", "num_V_PWRL_1", "V_PWR", 0, "Read Success!")]
+        [InlineData("chbox_V_Mod2", "num_V_Mod2", "V_Mod", 1, "Read Success!")]
+        [InlineData("chbox_U_Slot", "num_Slot_On", "Slot", 0, "Read Success!")]
+        [InlineData("", "num_Slot_Off", "Slot", 1, "Read Success!")]
+        public void CalibrateSendsTheValueAndReadReturnsIt(string point, string box, string panel, int device, string read)
+        {
+            ui.Get<ComboBox>("cboxDevice").SelectedIndex = device;
+            CheckBox side = ui.Get<CheckBox>("chbox_U_Slot");
+            side.Checked = point == "chbox_U_Slot";
+            if (point != "" && point != "chbox_U_Slot") ui.Get<CheckBox>(point).Checked = true;
+            Button calibrate = ui.Get<Button>("btnCal_" + panel);
+            NumericUpDown value = ui.Get<NumericUpDown>(box);
+            decimal sent = value.Minimum < 0 ? -300 : 77;
+
+            Run(() => ui.Call("btnCal_" + panel + "_Click"), () => !calibrate.Enabled);
+            Assert.EndsWith("Calibration", ui.Get<Label>("LabWorkState").Text);
+            Run(() => value.Value = sent);
+            Run(() => ui.Call("btnStop_" + panel + "_Click"), () => calibrate.Enabled);
+            Assert.Equal("Stop Calibration", ui.Get<Label>("LabWorkState").Text);
+
+            value.Value = 5;
+            Run(() => ui.Call("btnRead_" + panel + "_Click"), () => ui.Messages.Count == 1);
+            Assert.Equal(new[] { read }, ui.Messages);
+            Assert.Equal(sent, value.Value);
+        }
+
+        [Fact]
+        public void ReadWithNoPointTickedAsksForOne()
+        {
+            ui.Get<CheckBox>("chbox_V_Mod1").Checked = false;
+            ui.Answer(null, () => ui.Call("btnRead_V_Mod_Click"));
+            Assert.Equal(new[] { "Please Select A Point" }, ui.Messages);
+        }
+
+        [Theory]
+        [InlineData("btnCal_V_Mod_Click", false)]
+        [InlineData("btnRead_Slot_Click", true)]
+        [InlineData("btnCal_U_PWR_Click", true)]
+        public void ABadFrameOrASilentRadioEndsInError(string handler, bool silent)
+        {
+            ui.Get<CheckBox>("chbox_V_Mod1").Checked = true;
+            ui.Get<CheckBox>("chbox_U_PWRH_1").Checked = true;
+            radio.Spoil = (request, reply) => { if (silent) return new byte[0]; reply[0] = 0x69; return reply; };
+            Run(() => ui.Call(handler), () => ui.Messages.Count == 1);
+            Assert.Equal(new[] { "Error!" }, ui.Messages);
+            Assert.Equal("Error", ui.Get<Label>("LabWorkState").Text);
+            Assert.False(ui.Get<bool>("FlagCal"));
+        }
+    }
+
     static class ItemList
     {
         public static System.Collections.Generic.IEnumerable<object> Cast(this ComboBox.ObjectCollection items)
