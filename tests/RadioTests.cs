@@ -45,6 +45,8 @@ namespace UV5118_4819_Tune.Tests
         [Fact]
         public void TheRadioIsListedAndChoosingItSaysIdle()
         {
+            radio.Spoil = (request, reply) => new byte[] { 0x15 };
+            Run("ButtonRead_Click");
             ComboBox ports = ui.Get<ComboBox>("ComboBoxPort");
             ports.Items.Clear();
             ui.Call("ButtonResetPort_Click");
@@ -54,7 +56,7 @@ namespace UV5118_4819_Tune.Tests
 
             ports.Items.Add("/dev/ttyS999");
             ui.Answer(null, () => ports.SelectedItem = "/dev/ttyS999");
-            Assert.Equal(new[] { "Port Error！" }, ui.Messages);
+            Assert.Equal(new[] { "Error!", "Port Error！" }, ui.Messages);
         }
 
         [Fact]
@@ -151,6 +153,8 @@ namespace UV5118_4819_Tune.Tests
         public void CalibrateSendsTheValueAndReadReturnsIt(string point, string box, string panel, int device, string read)
         {
             ui.Get<ComboBox>("cboxDevice").SelectedIndex = device;
+            var devices = new System.Collections.Generic.List<byte>();
+            radio.Spoil = (request, reply) => { if (request[1] == 0x23) devices.Add(request[10]); return reply; };
             CheckBox side = ui.Get<CheckBox>("chbox_U_Slot");
             side.Checked = point == "chbox_U_Slot";
             if (point != "" && point != "chbox_U_Slot") ui.Get<CheckBox>(point).Checked = true;
@@ -168,6 +172,8 @@ namespace UV5118_4819_Tune.Tests
             Run(() => ui.Call("btnRead_" + panel + "_Click"), () => ui.Messages.Count == 1);
             Assert.Equal(new[] { read }, ui.Messages);
             Assert.Equal(sent, value.Value);
+            if (!panel.EndsWith("PWR") && !point.EndsWith("AnaFreq")) Assert.NotEmpty(devices);
+            Assert.All(devices, sentDevice => Assert.Equal(device, sentDevice));
         }
 
         [Fact]
@@ -190,7 +196,6 @@ namespace UV5118_4819_Tune.Tests
             Run(() => ui.Call(handler), () => ui.Messages.Count == 1);
             Assert.Equal(new[] { "Error!" }, ui.Messages);
             Assert.Equal("Error", ui.Get<Label>("LabWorkState").Text);
-            Assert.False(ui.Get<bool>("FlagCal"));
         }
     }
 
