@@ -197,8 +197,8 @@ namespace UV5118_4819_Tune
             // handler, raised by the next line, to skip its own send. Without it, each slider move
             // would write the frame twice. The flag is shared by all slider/box pairs and is
             // cleared only by the next ValueChanged handler that runs. If the box already holds
-            // this value, no ValueChanged is raised and the flag stays set.
-            FlagDoubleSet = true;
+            // this value, no ValueChanged is raised, so the flag is not set.
+            FlagDoubleSet = this.num_U_PWRH_1.Value != this.track_U_PWRH_1.Value;
             // The int converts to decimal exactly. NumericUpDown throws if the value lies outside
             // its Minimum..Maximum, and this line is outside the try.
             this.num_U_PWRH_1.Value = this.track_U_PWRH_1.Value;
@@ -355,7 +355,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRH_2_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRH_2.Value != this.track_U_PWRH_2.Value;
             this.num_U_PWRH_2.Value = this.track_U_PWRH_2.Value;
             if (NumCal == 2)
             {
@@ -467,7 +467,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRH_3_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRH_3.Value != this.track_U_PWRH_3.Value;
             this.num_U_PWRH_3.Value = this.track_U_PWRH_3.Value;
             if (NumCal == 3)
             {
@@ -579,7 +579,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRM_1_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRM_1.Value != this.track_U_PWRM_1.Value;
             this.num_U_PWRM_1.Value = this.track_U_PWRM_1.Value;
             if (NumCal == 4)
             {
@@ -691,7 +691,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRM_2_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRM_2.Value != this.track_U_PWRM_2.Value;
             this.num_U_PWRM_2.Value = this.track_U_PWRM_2.Value;
             if (NumCal == 5)
             {
@@ -803,7 +803,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRM_3_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRM_3.Value != this.track_U_PWRM_3.Value;
             this.num_U_PWRM_3.Value = this.track_U_PWRM_3.Value;
             if (NumCal == 6)
             {
@@ -915,7 +915,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRL_1_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRL_1.Value != this.track_U_PWRL_1.Value;
             this.num_U_PWRL_1.Value = this.track_U_PWRL_1.Value;
             if (NumCal == 7)
             {
@@ -1027,7 +1027,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRL_2_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = this.num_U_PWRL_2.Value != this.track_U_PWRL_2.Value;
             this.num_U_PWRL_2.Value = this.track_U_PWRL_2.Value;
             if (NumCal == 8)
             {

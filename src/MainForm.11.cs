@@ -85,7 +85,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_PWRL_3_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_U_PWRL_3.Value != track_U_PWRL_3.Value;
             // This assignment raises ValueChanged on the number box, which sees FlagDoubleSet,
             // clears it and returns without writing.
             num_U_PWRL_3.Value = track_U_PWRL_3.Value;
@@ -441,7 +441,7 @@ namespace UV5118_4819_Tune
         {
             // Suppresses the echo send from num_U_Mod1_ValueChanged, in the same way as the power
             // sliders.
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_U_Mod1.Value != track_U_Mod1.Value;
             num_U_Mod1.Value = track_U_Mod1.Value;
             if (NumCal != 1)
                 return;
@@ -526,7 +526,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_Mod2_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_U_Mod2.Value != track_U_Mod2.Value;
             num_U_Mod2.Value = track_U_Mod2.Value;
             if (NumCal != 2)
                 return;
@@ -607,7 +607,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_Mod3_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_U_Mod3.Value != track_U_Mod3.Value;
             num_U_Mod3.Value = track_U_Mod3.Value;
             if (NumCal != 3)
                 return;

@@ -39,7 +39,7 @@ namespace UV5118_4819_Tune
             // This must be set before the number box is updated. Setting num_V_AnaFreq.Value
             // raises its ValueChanged handler, which sees the flag, clears it and skips its own
             // send, so one drag step produces one write instead of two.
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_V_AnaFreq.Value != track_V_AnaFreq.Value;
             // Assigning a value outside the number box's Minimum or Maximum throws, so the slider
             // range must stay inside the box range.
             num_V_AnaFreq.Value = track_V_AnaFreq.Value;
@@ -182,7 +182,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_V_DigFreq_Scroll(object sender, System.EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_V_DigFreq.Value != track_V_DigFreq.Value;
             num_V_DigFreq.Value = track_V_DigFreq.Value;
             if(NumCal == 2)
             {
@@ -651,7 +651,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_V_PWRH_1_Scroll(object sender, System.EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_V_PWRH_1.Value != track_V_PWRH_1.Value;
             num_V_PWRH_1.Value = track_V_PWRH_1.Value;
             if(NumCal == 1)
             {
@@ -759,7 +759,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_V_PWRH_2_Scroll(object sender, System.EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_V_PWRH_2.Value != track_V_PWRH_2.Value;
             num_V_PWRH_2.Value = track_V_PWRH_2.Value;
             if(NumCal == 2)
             {
@@ -864,7 +864,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_V_PWRH_3_Scroll(object sender, System.EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_V_PWRH_3.Value != track_V_PWRH_3.Value;
             num_V_PWRH_3.Value = track_V_PWRH_3.Value;
             if(NumCal == 3)
             {
@@ -970,7 +970,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_V_PWRM_1_Scroll(object sender, System.EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_V_PWRM_1.Value != track_V_PWRM_1.Value;
             num_V_PWRM_1.Value = track_V_PWRM_1.Value;
             if(NumCal == 4)
             {

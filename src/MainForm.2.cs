@@ -508,7 +508,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -521,7 +521,7 @@ namespace UV5118_4819_Tune
             {
                 ListColumn = 15;
             }
-            // Integer division truncates toward zero. So a click in the header band (Y from 0 to
+            // Integer division truncates toward zero. So a click in the header band (Y from 1 to
             // 23) gives (Y-24)/23 = 0 and opens row 0. Rows past the sixth are clamped to row 5,
             // so each grid needs at least six items and six editors.
             row = (e.Y - 24) / 23;
@@ -543,7 +543,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -568,7 +568,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -594,7 +594,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -619,7 +619,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -645,7 +645,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -670,7 +670,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -696,7 +696,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -721,7 +721,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -747,7 +747,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -772,7 +772,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -798,7 +798,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -824,7 +824,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -849,7 +849,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;
@@ -875,7 +875,7 @@ namespace UV5118_4819_Tune
         {
             int row = 0;
             HideListControl();
-            if (e.X < 60 || e.Y < 0)
+            if (e.X < 60 || e.Y < 1)
             {
                 HideListControl();
                 return;

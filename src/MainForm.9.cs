@@ -482,7 +482,7 @@ namespace UV5118_4819_Tune
             // The flag tells num_U_AnaFreq_ValueChanged that this change came from the slider. The
             // box handler clears it and returns, so one scroll step sends only one command, from
             // this handler.
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_U_AnaFreq.Value != track_U_AnaFreq.Value;
             num_U_AnaFreq.Value = track_U_AnaFreq.Value;
             // Commands go out only in analog mode (NumCal 1) and while FlagCal is set. Outside
             // calibration the slider just moves the number box.
@@ -604,7 +604,7 @@ namespace UV5118_4819_Tune
         /// </summary>
         private void track_U_DigFreq_Scroll(object sender, EventArgs e)
         {
-            FlagDoubleSet = true;
+            FlagDoubleSet = num_U_DigFreq.Value != track_U_DigFreq.Value;
             num_U_DigFreq.Value = track_U_DigFreq.Value;
             if (NumCal != 2) return;
             if (!FlagCal)

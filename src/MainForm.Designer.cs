@@ -55,7 +55,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_PWRM_2_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_PWRM_2.Value != this.track_V_PWRM_2.Value;
 			this.num_V_PWRM_2.Value = (decimal)this.track_V_PWRM_2.Value;
 			if(this.NumCal == 5)
 			{
@@ -140,7 +140,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_PWRM_3_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_PWRM_3.Value != this.track_V_PWRM_3.Value;
 			this.num_V_PWRM_3.Value = (decimal)this.track_V_PWRM_3.Value;
 			if(this.NumCal == 6)
 			{
@@ -225,7 +225,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_PWRL_1_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_PWRL_1.Value != this.track_V_PWRL_1.Value;
 			this.num_V_PWRL_1.Value = (decimal)this.track_V_PWRL_1.Value;
 			if(this.NumCal == 7)
 			{
@@ -310,7 +310,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_PWRL_2_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_PWRL_2.Value != this.track_V_PWRL_2.Value;
 			this.num_V_PWRL_2.Value = (decimal)this.track_V_PWRL_2.Value;
 			if(this.NumCal == 8)
 			{
@@ -395,7 +395,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_PWRL_3_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_PWRL_3.Value != this.track_V_PWRL_3.Value;
 			this.num_V_PWRL_3.Value = (decimal)this.track_V_PWRL_3.Value;
 			if(this.NumCal == 9)
 			{
@@ -696,7 +696,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_Mod1_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_Mod1.Value != this.track_V_Mod1.Value;
 			this.num_V_Mod1.Value = (decimal)this.track_V_Mod1.Value;
 			if(this.NumCal == 1)
 			{
@@ -781,7 +781,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_Mod2_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_Mod2.Value != this.track_V_Mod2.Value;
 			this.num_V_Mod2.Value = (decimal)this.track_V_Mod2.Value;
 			if(this.NumCal == 2)
 			{
@@ -866,7 +866,7 @@ namespace UV5118_4819_Tune
 
 		void track_V_Mod3_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_V_Mod3.Value != this.track_V_Mod3.Value;
 			this.num_V_Mod3.Value = (decimal)this.track_V_Mod3.Value;
 			if(this.NumCal == 3)
 			{
@@ -1195,7 +1195,7 @@ namespace UV5118_4819_Tune
 
 		void track_Slot_On_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_Slot_On.Value != this.track_Slot_On.Value;
 			this.num_Slot_On.Value = (decimal)this.track_Slot_On.Value;
 			if(FlagCal == true)
 			{
@@ -1290,7 +1290,7 @@ namespace UV5118_4819_Tune
 
 		void track_Slot_Off_Scroll(object sender, EventArgs e)
 		{
-			FlagDoubleSet = true;
+			FlagDoubleSet = this.num_Slot_Off.Value != this.track_Slot_Off.Value;
 			this.num_Slot_Off.Value = (decimal)this.track_Slot_Off.Value;
 			if(FlagCal == true)
 			{

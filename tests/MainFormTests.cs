@@ -83,9 +83,11 @@ namespace UV5118_4819_Tune.Tests
             ListView grid = Grid(2);
             grid.Items[2].SubItems[6].Text = "17";
             Point click = new Point(60 + 4 * 50 + 48, 24 + 2 * 23 + 21);
+            NumericUpDown editor = ui.Get<NumericUpDown>("nNoiseW_3");
+            ui.Call("List_3_18_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, click.X, 0, 0));
+            Assert.False(editor.Visible);
             ui.Call("List_3_18_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, click.X, click.Y, 0));
 
-            NumericUpDown editor = ui.Get<NumericUpDown>("nNoiseW_3");
             Assert.True(editor.Visible);
             Assert.Equal(17m, editor.Value);
             Rectangle cell = grid.Items[2].SubItems[6].Bounds;

@@ -164,6 +164,8 @@ namespace UV5118_4819_Tune.Tests
 
             Run(() => ui.Call("btnCal_" + panel + "_Click"), () => !calibrate.Enabled);
             Assert.EndsWith("Calibration", ui.Get<Label>("LabWorkState").Text);
+            // A slider Scroll that leaves the value where it is must not swallow the next edit.
+            Run(() => ui.Call(box.Replace("num_", "track_") + "_Scroll"));
             Run(() => value.Value = sent);
             Run(() => ui.Call("btnStop_" + panel + "_Click"), () => calibrate.Enabled);
             Assert.Equal("Stop Calibration", ui.Get<Label>("LabWorkState").Text);
