@@ -21,41 +21,41 @@ namespace UV5118_4819_Tune
 
             // The offset is stored little-endian with a bias of 32768, so raw 0x8000 reads as 0
             // and raw 32668 reads as -100.
-            val = TuneData[32 + no * 112 + 1/*1*/];
+            val = TuneData[32 + no * 112 + 1];
             val = val << 8;
-            val += TuneData[32 + no * 112 + 0/*0*/];
+            val += TuneData[32 + no * 112 + 0];
 
             nOffsetL[no].Value = (decimal)val - 32768;
 
-            nMICGainW[no].Value = (decimal)TuneData[32 + no * 112 + 2/*2*/];
-            val = TuneData[32 + no * 112 + 4/*4*/];
+            nMICGainW[no].Value = (decimal)TuneData[32 + no * 112 + 2];
+            val = TuneData[32 + no * 112 + 4];
             val = val << 8;
-            val += TuneData[32 + no * 112 + 3/*3*/];
+            val += TuneData[32 + no * 112 + 3];
             //-----------------------
             nTXDevW[no].Value = (decimal)(val & 0xfff);
-            nCTCDevW[no].Value = (decimal)(TuneData[32 + no * 112 + 5/*5*/] & 0x7f);
-            nDCSDevW[no].Value = (decimal)(TuneData[32 + no * 112 + 6/*6*/] & 0x7f);
-            val = TuneData[32 + no * 112 + 8/*8*/];
+            nCTCDevW[no].Value = (decimal)(TuneData[32 + no * 112 + 5] & 0x7f);
+            nDCSDevW[no].Value = (decimal)(TuneData[32 + no * 112 + 6] & 0x7f);
+            val = TuneData[32 + no * 112 + 8];
             val = val << 8;
-            val += TuneData[32 + no * 112 + 7/*7*/];
+            val += TuneData[32 + no * 112 + 7];
             // The word packs a 6-bit gain in bits 4-9 above a 4-bit DAC value in bits 0-3. For
             // example, 0xB0A3 gives gain 10 and DAC 3.
             nVolGainW[no].Value = (decimal)((val >> 4) & 0x3f);
             nVolDACW[no].Value = (decimal)(val & 0xf);
             /*--------------N----------------- */
 
-            nMICGainN[no].Value = (decimal)TuneData[32 + no * 112 + 2/*2*/ + 7];
+            nMICGainN[no].Value = (decimal)TuneData[32 + no * 112 + 2 + 7];
             // This is the same layout as the wide fields, read from 7 bytes further on.
-            val = TuneData[32 + no * 112 + 4/*4*/ + 7];
+            val = TuneData[32 + no * 112 + 4 + 7];
             val = val << 8;
-            val += TuneData[32 + no * 112 + 3/*3*/ + 7];
+            val += TuneData[32 + no * 112 + 3 + 7];
             //-----------------------
             nTXDevN[no].Value = (decimal)(val & 0xfff);
-            nCTCDevN[no].Value = (decimal)(TuneData[32 + no * 112 + 5/*5*/ + 7] & 0x7f);
-            nDCSDevN[no].Value = (decimal)(TuneData[32 + no * 112 + 6/*6*/ + 7] & 0x7f);
-            val = TuneData[32 + no * 112 + 8/*8*/ + 7];
+            nCTCDevN[no].Value = (decimal)(TuneData[32 + no * 112 + 5 + 7] & 0x7f);
+            nDCSDevN[no].Value = (decimal)(TuneData[32 + no * 112 + 6 + 7] & 0x7f);
+            val = TuneData[32 + no * 112 + 8 + 7];
             val = val << 8;
-            val += TuneData[32 + no * 112 + 7/*7*/ + 7];
+            val += TuneData[32 + no * 112 + 7 + 7];
             nVolGainN[no].Value = (decimal)((val >> 4) & 0x3f);
             nVolDACN[no].Value = (decimal)(val & 0xf);
             /*------------List----------------------*/
@@ -91,17 +91,17 @@ namespace UV5118_4819_Tune
             // low byte first.
             int value = (int)nOffsetL[no].Value;
             value += 32768;
-            TuneData[32 + no * 112 + 0/*0*/] = (byte)(value & 0xff);
-            TuneData[32 + no * 112 + 1/*1*/] = (byte)((value >> 8) & 0xff);
-            TuneData[32 + no * 112 + 2/*2*/] = (byte)nMICGainW[no].Value;
+            TuneData[32 + no * 112 + 0] = (byte)(value & 0xff);
+            TuneData[32 + no * 112 + 1] = (byte)((value >> 8) & 0xff);
+            TuneData[32 + no * 112 + 2] = (byte)nMICGainW[no].Value;
             value = (int)nTXDevW[no].Value;
             // This sets bits 12-13 above the 12-bit deviation. For example, 500 is stored as
             // 12788, which is 0x31F4.
             value += 12288;//12288=4096*3
-            TuneData[32 + no * 112 + 3/*3*/] = (byte)(value & 0xff);
-            TuneData[32 + no * 112 + 4/*4*/] = (byte)((value >> 8) & 0xff);
-            TuneData[32 + no * 112 + 5/*5*/] = (byte)nCTCDevW[no].Value;
-            TuneData[32 + no * 112 + 6/*6*/] = (byte)nDCSDevW[no].Value;
+            TuneData[32 + no * 112 + 3] = (byte)(value & 0xff);
+            TuneData[32 + no * 112 + 4] = (byte)((value >> 8) & 0xff);
+            TuneData[32 + no * 112 + 5] = (byte)nCTCDevW[no].Value;
+            TuneData[32 + no * 112 + 6] = (byte)nDCSDevW[no].Value;
             // This builds the volume word with fixed high bits above the gain and DAC. With gain
             // 10 and DAC 3: 11<<2 gives 44, <<6 gives 2816, +10 gives 2826, <<4 gives 45216, and
             // +3 gives 45219, which is 0xB0A3.
@@ -114,16 +114,16 @@ namespace UV5118_4819_Tune
             value += (int)nVolGainW[no].Value;
             value <<= 4;
             value += (int)nVolDACW[no].Value;
-            TuneData[32 + no * 112 + 7/*7*/] = (byte)(value & 0xff);
-            TuneData[32 + no * 112 + 8/*8*/] = (byte)(value >> 8);
+            TuneData[32 + no * 112 + 7] = (byte)(value & 0xff);
+            TuneData[32 + no * 112 + 8] = (byte)(value >> 8);
             /*-------------N------------------*/
-            TuneData[32 + no * 112 + 2/*2*/ + 7] = (byte)nMICGainN[no].Value;
+            TuneData[32 + no * 112 + 2 + 7] = (byte)nMICGainN[no].Value;
             value = (int)nTXDevN[no].Value;
             value += 12288;
-            TuneData[32 + no * 112 + 3/*3*/ + 7] = (byte)(value & 0xff);
-            TuneData[32 + no * 112 + 4/*4*/ + 7] = (byte)((value >> 8) & 0xff);
-            TuneData[32 + no * 112 + 5/*5*/ + 7] = (byte)nCTCDevN[no].Value;
-            TuneData[32 + no * 112 + 6/*6*/ + 7] = (byte)nDCSDevN[no].Value;
+            TuneData[32 + no * 112 + 3 + 7] = (byte)(value & 0xff);
+            TuneData[32 + no * 112 + 4 + 7] = (byte)((value >> 8) & 0xff);
+            TuneData[32 + no * 112 + 5 + 7] = (byte)nCTCDevN[no].Value;
+            TuneData[32 + no * 112 + 6 + 7] = (byte)nDCSDevN[no].Value;
             value = 11;
             value <<= 2;
             value |= value;
@@ -131,8 +131,8 @@ namespace UV5118_4819_Tune
             value += (int)nVolGainN[no].Value;
             value <<= 4;
             value += (int)nVolDACN[no].Value;
-            TuneData[32 + no * 112 + 7/*7*/ + 7] = (byte)(value & 0xff);
-            TuneData[32 + no * 112 + 8/*8*/ + 7] = (byte)(value >> 8);
+            TuneData[32 + no * 112 + 7 + 7] = (byte)(value & 0xff);
+            TuneData[32 + no * 112 + 8 + 7] = (byte)(value >> 8);
             /*-----------------------------*/
             FlagListColum = false;
             // Convert.ToByte throws FormatException on an empty or non-numeric cell and
