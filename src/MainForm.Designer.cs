@@ -56,7 +56,7 @@ namespace UV5118_4819_Tune
 		void track_V_PWRM_2_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_PWRM_2.Value != this.track_V_PWRM_2.Value;
-			this.num_V_PWRM_2.Value = (decimal)this.track_V_PWRM_2.Value;
+			this.num_V_PWRM_2.Value = this.track_V_PWRM_2.Value;
 			if(this.NumCal == 5)
 			{
 				if(FlagCal == true)
@@ -141,7 +141,7 @@ namespace UV5118_4819_Tune
 		void track_V_PWRM_3_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_PWRM_3.Value != this.track_V_PWRM_3.Value;
-			this.num_V_PWRM_3.Value = (decimal)this.track_V_PWRM_3.Value;
+			this.num_V_PWRM_3.Value = this.track_V_PWRM_3.Value;
 			if(this.NumCal == 6)
 			{
 				if(FlagCal == true)
@@ -226,7 +226,7 @@ namespace UV5118_4819_Tune
 		void track_V_PWRL_1_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_PWRL_1.Value != this.track_V_PWRL_1.Value;
-			this.num_V_PWRL_1.Value = (decimal)this.track_V_PWRL_1.Value;
+			this.num_V_PWRL_1.Value = this.track_V_PWRL_1.Value;
 			if(this.NumCal == 7)
 			{
 				if(FlagCal == true)
@@ -311,7 +311,7 @@ namespace UV5118_4819_Tune
 		void track_V_PWRL_2_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_PWRL_2.Value != this.track_V_PWRL_2.Value;
-			this.num_V_PWRL_2.Value = (decimal)this.track_V_PWRL_2.Value;
+			this.num_V_PWRL_2.Value = this.track_V_PWRL_2.Value;
 			if(this.NumCal == 8)
 			{
 				if(FlagCal == true)
@@ -396,7 +396,7 @@ namespace UV5118_4819_Tune
 		void track_V_PWRL_3_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_PWRL_3.Value != this.track_V_PWRL_3.Value;
-			this.num_V_PWRL_3.Value = (decimal)this.track_V_PWRL_3.Value;
+			this.num_V_PWRL_3.Value = this.track_V_PWRL_3.Value;
 			if(this.NumCal == 9)
 			{
 				if(FlagCal == true)
@@ -697,7 +697,7 @@ namespace UV5118_4819_Tune
 		void track_V_Mod1_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_Mod1.Value != this.track_V_Mod1.Value;
-			this.num_V_Mod1.Value = (decimal)this.track_V_Mod1.Value;
+			this.num_V_Mod1.Value = this.track_V_Mod1.Value;
 			if(this.NumCal == 1)
 			{
 				if(FlagCal == true)
@@ -782,7 +782,7 @@ namespace UV5118_4819_Tune
 		void track_V_Mod2_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_Mod2.Value != this.track_V_Mod2.Value;
-			this.num_V_Mod2.Value = (decimal)this.track_V_Mod2.Value;
+			this.num_V_Mod2.Value = this.track_V_Mod2.Value;
 			if(this.NumCal == 2)
 			{
 				if(FlagCal == true)
@@ -867,7 +867,7 @@ namespace UV5118_4819_Tune
 		void track_V_Mod3_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_V_Mod3.Value != this.track_V_Mod3.Value;
-			this.num_V_Mod3.Value = (decimal)this.track_V_Mod3.Value;
+			this.num_V_Mod3.Value = this.track_V_Mod3.Value;
 			if(this.NumCal == 3)
 			{
 				if(FlagCal == true)
@@ -1196,7 +1196,7 @@ namespace UV5118_4819_Tune
 		void track_Slot_On_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_Slot_On.Value != this.track_Slot_On.Value;
-			this.num_Slot_On.Value = (decimal)this.track_Slot_On.Value;
+			this.num_Slot_On.Value = this.track_Slot_On.Value;
 			if(FlagCal == true)
 			{
 				try{
@@ -1291,7 +1291,7 @@ namespace UV5118_4819_Tune
 		void track_Slot_Off_Scroll(object sender, EventArgs e)
 		{
 			FlagDoubleSet = this.num_Slot_Off.Value != this.track_Slot_Off.Value;
-			this.num_Slot_Off.Value = (decimal)this.track_Slot_Off.Value;
+			this.num_Slot_Off.Value = this.track_Slot_Off.Value;
 			if(FlagCal == true)
 			{
 				try{

@@ -705,7 +705,7 @@ namespace UV5118_4819_Tune
         private void btnRead_U_Freq_Click(object sender, EventArgs e)
         {
             // CheckState 0 is Unchecked, so this rejects the case where neither mode is ticked.
-            if ((int)chbox_U_AnaFreq.CheckState == 0 && chbox_U_DigFreq.CheckState == System.Windows.Forms.CheckState.Unchecked)
+            if (chbox_U_AnaFreq.CheckState == CheckState.Unchecked && chbox_U_DigFreq.CheckState == System.Windows.Forms.CheckState.Unchecked)
             {
                 MessageBox.Show("Please Select Analog Or DMR");
                 return;
@@ -775,7 +775,7 @@ namespace UV5118_4819_Tune
         {
             // A second click while calibrating does nothing. FlagCal is not set in this method.
             if (FlagCal == true) return;
-            if ((int)chbox_U_AnaFreq.CheckState == 0 && chbox_U_DigFreq.CheckState == System.Windows.Forms.CheckState.Unchecked)
+            if (chbox_U_AnaFreq.CheckState == CheckState.Unchecked && chbox_U_DigFreq.CheckState == System.Windows.Forms.CheckState.Unchecked)
             {
                 MessageBox.Show("Please Select Analog Or DMR");
                 return;

@@ -25,39 +25,39 @@ namespace UV5118_4819_Tune
             val = val << 8;
             val += TuneData[32 + no * 112 + 0];
 
-            nOffsetL[no].Value = (decimal)val - 32768;
+            nOffsetL[no].Value = val - 32768;
 
-            nMICGainW[no].Value = (decimal)TuneData[32 + no * 112 + 2];
+            nMICGainW[no].Value = TuneData[32 + no * 112 + 2];
             val = TuneData[32 + no * 112 + 4];
             val = val << 8;
             val += TuneData[32 + no * 112 + 3];
             //-----------------------
-            nTXDevW[no].Value = (decimal)(val & 0xfff);
-            nCTCDevW[no].Value = (decimal)(TuneData[32 + no * 112 + 5] & 0x7f);
-            nDCSDevW[no].Value = (decimal)(TuneData[32 + no * 112 + 6] & 0x7f);
+            nTXDevW[no].Value = val & 0xfff;
+            nCTCDevW[no].Value = TuneData[32 + no * 112 + 5] & 0x7f;
+            nDCSDevW[no].Value = TuneData[32 + no * 112 + 6] & 0x7f;
             val = TuneData[32 + no * 112 + 8];
             val = val << 8;
             val += TuneData[32 + no * 112 + 7];
             // The word packs a 6-bit gain in bits 4-9 above a 4-bit DAC value in bits 0-3. For
             // example, 0xB0A3 gives gain 10 and DAC 3.
-            nVolGainW[no].Value = (decimal)((val >> 4) & 0x3f);
-            nVolDACW[no].Value = (decimal)(val & 0xf);
+            nVolGainW[no].Value = (val >> 4) & 0x3f;
+            nVolDACW[no].Value = val & 0xf;
             /*--------------N----------------- */
 
-            nMICGainN[no].Value = (decimal)TuneData[32 + no * 112 + 2 + 7];
+            nMICGainN[no].Value = TuneData[32 + no * 112 + 2 + 7];
             // This is the same layout as the wide fields, read from 7 bytes further on.
             val = TuneData[32 + no * 112 + 4 + 7];
             val = val << 8;
             val += TuneData[32 + no * 112 + 3 + 7];
             //-----------------------
-            nTXDevN[no].Value = (decimal)(val & 0xfff);
-            nCTCDevN[no].Value = (decimal)(TuneData[32 + no * 112 + 5 + 7] & 0x7f);
-            nDCSDevN[no].Value = (decimal)(TuneData[32 + no * 112 + 6 + 7] & 0x7f);
+            nTXDevN[no].Value = val & 0xfff;
+            nCTCDevN[no].Value = TuneData[32 + no * 112 + 5 + 7] & 0x7f;
+            nDCSDevN[no].Value = TuneData[32 + no * 112 + 6 + 7] & 0x7f;
             val = TuneData[32 + no * 112 + 8 + 7];
             val = val << 8;
             val += TuneData[32 + no * 112 + 7 + 7];
-            nVolGainN[no].Value = (decimal)((val >> 4) & 0x3f);
-            nVolDACN[no].Value = (decimal)(val & 0xf);
+            nVolGainN[no].Value = (val >> 4) & 0x3f;
+            nVolDACN[no].Value = val & 0xf;
             /*------------List----------------------*/
             FlagListColum = false;
             // Only the first ListLenth[no] columns of each table are real data. Table cells start
@@ -179,7 +179,7 @@ namespace UV5118_4819_Tune
             value += TuneData[2];
             // Only the exact value 0xAAAA selects index 0. Any other value shows as index 1, and
             // saving then writes 0xA037.
-            ComboxREG_3EH.SelectedIndex = (value == (UInt16)0xaaaa) ? 0 : 1;
+            ComboxREG_3EH.SelectedIndex = (value == 0xaaaa) ? 0 : 1;
             /*---------------------------*/
             value = TuneData[5];
             value = (value << 8);
@@ -229,7 +229,7 @@ namespace UV5118_4819_Tune
             nBat2.Value = (decimal)TuneData[17] / 10;
             nBat1.Value = (decimal)TuneData[16] / 10;
             // ADC correction is stored with a bias of 128, so a byte of 123 means -5.
-            nADCCorrect.Value = (decimal)TuneData[31] - 128;
+            nADCCorrect.Value = TuneData[31] - 128;
             /*-------------------------------*/
             for (int i = 0; i < 15; i++)
                 FillBand(i);
